@@ -297,6 +297,7 @@ namespace iBike
             this.buttonExit.Id = 26;
             this.buttonExit.LargeImageIndex = 0;
             this.buttonExit.Name = "buttonExit";
+            this.buttonExit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.buttonClose_Click);
             // 
             // imageCollectionS
             // 
