@@ -79,19 +79,19 @@ namespace DevExpress.XtraBars
             Track(target, link);
         }
 
-        protected void Track(ToolStripItemCollection target, ToolStripItem link)
+        internal void Track(ToolStripItemCollection target, ToolStripItem link)
         {
             links.Add(link);
             target.Add(link);
             UpdateLink(link);
         }
 
-        protected void UpdateLinks()
+        internal void UpdateLinks()
         {
             foreach (ToolStripItem link in links) UpdateLink(link);
         }
 
-        protected virtual void UpdateLink(ToolStripItem link)
+        internal virtual void UpdateLink(ToolStripItem link)
         {
             if (!(link is ToolStripControlHost)) link.Text = Caption;
             link.Enabled = Enabled;
@@ -99,7 +99,7 @@ namespace DevExpress.XtraBars
         }
 
         /// <summary>A click by the user.</summary>
-        protected virtual void OnClick()
+        internal virtual void OnClick()
         {
             if (ItemClick != null) ItemClick(this, new ItemClickEventArgs(this));
         }
@@ -118,14 +118,14 @@ namespace DevExpress.XtraBars
             set { down = value; UpdateLinks(); }
         }
 
-        protected override void UpdateLink(ToolStripItem link)
+        internal override void UpdateLink(ToolStripItem link)
         {
             base.UpdateLink(link);
             ToolStripButton button = link as ToolStripButton;
             if (button != null) button.Checked = Down;
         }
 
-        protected override void OnClick()
+        internal override void OnClick()
         {
             if (ButtonStyle == BarButtonStyle.Check) Down = !Down;
             base.OnClick();
