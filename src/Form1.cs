@@ -221,10 +221,10 @@ namespace iBike
         {
             yr.EditValue = "";
             num.EditValue = "";
-            sticker.BackColor = Color.Silver;
-            code.ForeColor = year.ForeColor = Color.DimGray;
-            setLace(Color.White);
-            setSchool(Color.White);
+            colorPickerFill.EditValue = Color.Silver;
+            colorPickerCode.EditValue = colorPickerYear.EditValue = Color.DimGray;
+            colorPickerOutline.EditValue = Color.White;
+            colorPickerSchool.EditValue = Color.White;
             year.Left = 138;
             year.Top = 88;
             code.Left = 54;
@@ -246,43 +246,51 @@ namespace iBike
         // Open a .bks sticker file
         private void openFile(string filename)
         {
-            //Extract .bks information
-            string[] lines = new string[9];
-            // Lines are copied into a nine-slot array. A file with more than nine lines throws
-            // here. A shorter one leaves null slots that fail later when parsed.
-            String[] readLines = File.ReadAllLines(@filename);
-
-            //Copy the lines that were read
-            for (int i = 0; i < readLines.Length; i++)
+            try
             {
-                lines[i] = readLines[i];
+                //Extract .bks information
+                string[] lines = new string[9];
+                // Lines are copied into a nine-slot array. A file with more than nine lines throws
+                // here. A shorter one leaves null slots that fail later when parsed. Either is
+                // reported by the catch below.
+                String[] readLines = File.ReadAllLines(@filename);
+
+                //Copy the lines that were read
+                for (int i = 0; i < readLines.Length; i++)
+                {
+                    lines[i] = readLines[i];
+                }
+
+                //Set colors
+                Bitmap bmpSch = (Bitmap)(school.Image);
+                String fill = lines[0];
+                String outline = lines[1];
+                String yrStr = lines[2];
+                String cdStr = lines[3];
+                String schStr = lines[4];
+                // Setting EditValue raises each picker's EditValueChanged, which applies the colour to
+                // the sticker. Nothing else applies the colours here.
+                colorPickerFill.EditValue = toRGBcolor(fill);
+                colorPickerOutline.EditValue = toRGBcolor(outline);
+                colorPickerYear.EditValue = toRGBcolor(yrStr);
+                colorPickerCode.EditValue = toRGBcolor(cdStr);
+                colorPickerSchool.EditValue = toRGBcolor(schStr);
+
+                //Set text values
+                yr.EditValue = lines[5];
+                num.EditValue = lines[6];
+
+                //Set the style for year and code labels
+                setBoldItalicBtn(lines[7], boldYear, italicYear);
+                setBoldItalicBtn(lines[8], boldCode, italicCode);
+
+                setFontStyle(year);
+                setFontStyle(code);
             }
-
-            //Set colors
-            Bitmap bmpSch = (Bitmap)(school.Image);
-            String fill = lines[0];
-            String outline = lines[1];
-            String yrStr = lines[2];
-            String cdStr = lines[3];
-            String schStr = lines[4];
-            // Setting EditValue raises each picker's EditValueChanged, which applies the colour to
-            // the sticker. Nothing else applies the colours here.
-            colorPickerFill.EditValue = toRGBcolor(fill);
-            colorPickerOutline.EditValue = toRGBcolor(outline);
-            colorPickerYear.EditValue = toRGBcolor(yrStr);
-            colorPickerCode.EditValue = toRGBcolor(cdStr);
-            colorPickerSchool.EditValue = toRGBcolor(schStr);
-
-            //Set text values
-            yr.EditValue = lines[5];
-            num.EditValue = lines[6];
-
-            //Set the style for year and code labels
-            setBoldItalicBtn(lines[7], boldYear, italicYear);
-            setBoldItalicBtn(lines[8], boldCode, italicCode);
-
-            setFontStyle(year);
-            setFontStyle(code);
+            catch
+            {
+                MessageBox.Show("Error opening the file.", "iBike", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         //===========Set Bold and Italic Button===========

@@ -237,6 +237,20 @@ namespace Tests
             }
         }
 
+        [Theory]
+        [InlineData("255|255|000", "Regular\nextra")]
+        [InlineData("yellow", "Regular")]
+        public void OpenReportsATooLongOrMalformedFile(string fill, string end)
+        {
+            string path = bks("broken", (fill + "\n255|000|000\n000|000|000\n255|000|000\n000|000|000\n2026\n123456\nBold\n" + end).Split('\n'));
+            using (Window w = new Window())
+            {
+                string caption = null;
+                Window.Answer(() => w.Click("buttonOpen"), dialog => Window.FileName(dialog, path), box => { caption = box.Text; box.Close(); });
+                Assert.Equal("iBike", caption);
+            }
+        }
+
         [Fact]
         public void ClearEmptiesTextAndResetsColoursAndPositions()
         {
@@ -254,6 +268,9 @@ namespace Tests
                 Assert.Equal(Color.White.ToArgb(), w.Outline.ToArgb());
                 Assert.Equal(Color.White.ToArgb(), w.School.ToArgb());
                 Assert.Equal(new Point(138, 88), w.Form.year.Location);
+                w.Click("Year 12");
+                Assert.Equal(Color.Red, w.Form.sticker.BackColor);
+                Assert.Equal(Color.Yellow.ToArgb(), w.Outline.ToArgb());
             }
         }
 

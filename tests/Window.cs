@@ -67,21 +67,24 @@ namespace Tests
 
         public void Press(string button) => ((Button)Form.Controls[button]).PerformClick();
 
-        /// <summary>Does what opens a modal dialog, and answers the dialog once it shows.</summary>
-        public static void Answer(Action open, Action<Form> answer)
+        /// <summary>Does what opens a modal dialog, and answers each dialog in turn as it shows.</summary>
+        public static void Answer(Action open, params Action<Form>[] answers)
         {
             Exception failure = null;
+            Form answered = null;
+            int next = 0;
             using (Timer timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (sender, e) =>
                 {
                     foreach (Form dialog in Application.OpenForms)
                     {
-                        if (!dialog.Modal || !dialog.Visible) continue;
-                        timer.Stop();
+                        if (!dialog.Modal || !dialog.Visible || dialog == answered) continue;
+                        answered = dialog;
+                        if (++next == answers.Length) timer.Stop();
                         try
                         {
-                            answer(dialog);
+                            answers[next - 1](dialog);
                         }
                         catch (Exception ex)
                         {
