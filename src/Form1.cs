@@ -262,7 +262,6 @@ namespace iBike
                 }
 
                 //Set colors
-                Bitmap bmpSch = (Bitmap)(school.Image);
                 String fill = lines[0];
                 String outline = lines[1];
                 String yrStr = lines[2];
