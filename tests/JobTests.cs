@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>One test a job of ../shared/jobs.md, through the window as the program joins it.</summary>
+    /// <summary>One test for each thing the program lets a user do, through the window as the program joins it.</summary>
     public class JobTests
     {
         static string bks(string name, params string[] lines)
